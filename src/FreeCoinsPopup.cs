@@ -1,3 +1,4 @@
+using System.Collections;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -28,14 +29,18 @@ public class FreeCoinsPopup : MonoBehaviour {
         msg.text = "Congrats you have got 500 free coins.";
         // A missing Currency key reads as 0, so the first success stores 500.
         PlayerPrefs.SetInt("Currency", PlayerPrefs.GetInt("Currency") + 500);
-        new WaitForSeconds(3);
-        this.gameObject.SetActive(false);
+        StartCoroutine(hide());
     }
 
     public void rewardResultFail()
     {
         msg.text = "Can't show video right now, plz try later.";       
-        new WaitForSeconds(3);
+        StartCoroutine(hide());
+    }
+
+    IEnumerator hide()
+    {
+        yield return new WaitForSeconds(3);
         this.gameObject.SetActive(false);
     }
 }

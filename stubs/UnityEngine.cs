@@ -1,4 +1,4 @@
-// A stand-in for the Unity engine: only what src/ calls.
+// A stand-in for the Unity engine: only what src/ calls; coroutines run at once.
 namespace UnityEngine
 {
     public class GameObject
@@ -6,7 +6,11 @@ namespace UnityEngine
         public bool activeSelf = true;
         public void SetActive(bool value) => activeSelf = value;
     }
-    public class MonoBehaviour { public GameObject gameObject = new(); }
+    public class MonoBehaviour
+    {
+        public GameObject gameObject = new();
+        public void StartCoroutine(System.Collections.IEnumerator routine) { while (routine.MoveNext()) { } }
+    }
     public class WaitForSeconds { public WaitForSeconds(float seconds) { } }
     public static class PlayerPrefs
     {
